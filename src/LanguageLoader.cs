@@ -38,7 +38,7 @@ public class LanguageLoader : MonoBehaviour
 
 	/// <summary>
 	/// Set in the Inspector. Every table is allocated with this length and Start writes rows up to
-	/// index 56, so it must be at least 57 or Start throws before the language is chosen.
+	/// index 57, so it must be at least 58 or Start throws before the language is chosen.
 	/// </summary>
 	public int IndexSize;
 
@@ -126,9 +126,7 @@ public class LanguageLoader : MonoBehaviour
 		UN_KEY_COMMONLANG [54] = 54; // Play
 		UN_KEY_COMMONLANG [55] = 55; // Congratlues
 		UN_KEY_COMMONLANG [56] = 56; // Time's Up
-		// Index 56 is assigned twice, so the second value replaces "Time's Up"; the same happens
-		// in each language table below.
-		UN_KEY_COMMONLANG [56] = 57; // Previous Episodes 								Not Neeed
+		UN_KEY_COMMONLANG [57] = 57; // Previous Episodes 								Not Neeed
 
 		// USA
 
@@ -189,7 +187,7 @@ public class LanguageLoader : MonoBehaviour
 		USA [54] = "Play";
 		USA [55] = "Congratulations";
 		USA [56] = "Times Up";
-		USA [56] = "Previous Episode";
+		USA [57] = "Previous Episode";
 
 		// SPANISH
 
@@ -250,7 +248,7 @@ public class LanguageLoader : MonoBehaviour
 		Spanish [54] = "Jugar";
 		Spanish [55] = "Enhorabuena";
 		Spanish [56] = "Se acabó el tiempo";
-		Spanish [56] = "Anterior Episodio";
+		Spanish [57] = "Anterior Episodio";
 
 
 		// PORTUGUESE
@@ -312,7 +310,7 @@ public class LanguageLoader : MonoBehaviour
 		Portuguese [54] = "Jogar";
 		Portuguese [55] = "Parabéns";
 		Portuguese [56] = "Tiempo Esgotado";
-		Portuguese [56] = "Anterior Episódio";
+		Portuguese [57] = "Anterior Episódio";
 
 
 
@@ -575,7 +573,7 @@ public class LanguageLoader : MonoBehaviour
 			switch (AppCount.LanguageSelected) {
 
 			case 1:
-				// Loops over the whole IndexSize length. Indexes 57 and up hold 0 in
+				// Loops over the whole IndexSize length. Indexes 58 and up hold 0 in
 				// UN_KEY_COMMONLANG and null text, so they write null to "LANG0" after the real
 				// index 0, and the last write wins.
 				for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++) {
