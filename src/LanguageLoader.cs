@@ -574,11 +574,11 @@ public class LanguageLoader : MonoBehaviour
 
 			case 1:
 				// Loops over the whole IndexSize length. Indexes 58 and up hold 0 in
-				// UN_KEY_COMMONLANG and null text, so they write null to "LANG0" after the real
-				// index 0, and the last write wins.
+				// UN_KEY_COMMONLANG and null text, so they are skipped and do not overwrite "LANG0".
 				for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++) {
 
-					PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i], USA [i]);
+					if (USA [i] != null)
+						PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i], USA [i]);
 
 					UpdateLanguageComplete[i] = true;
 				}
@@ -598,7 +598,8 @@ public class LanguageLoader : MonoBehaviour
 		case 2:
 			for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++) {
 
-				PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i], Spanish [i]);
+				if (Spanish [i] != null)
+					PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i], Spanish [i]);
 				UpdateLanguageComplete[i] = true;
 			}
 
@@ -615,7 +616,8 @@ public class LanguageLoader : MonoBehaviour
 		case 3:
 			for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++) {
 
-				PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i], Portuguese [i]);
+				if (Portuguese [i] != null)
+					PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i], Portuguese [i]);
 				UpdateLanguageComplete[i] = true;
 			}
 

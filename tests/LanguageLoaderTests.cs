@@ -5,7 +5,8 @@ using Xunit;
 // One class, so the tests never run at once: PlayerPrefs and AppCount are static.
 public class LanguageLoaderTests
 {
-	LanguageLoader loader = new LanguageLoader { IndexSize = 58 };
+	// Two rows more than the tables fill: unfilled rows must not overwrite "LANG0".
+	LanguageLoader loader = new LanguageLoader { IndexSize = 60 };
 
 	// Start and Update are private; the engine calls them by name.
 	void Call(string name){
@@ -31,9 +32,9 @@ public class LanguageLoaderTests
 	}
 
 	[Theory]
-	[InlineData (2, "Opciones")]
-	[InlineData (3, "Opções")]
-	public void SwitchingWritesThatLanguage(int language, string options){
+	[InlineData (2, "Opciones", "Jugar")]
+	[InlineData (3, "Opções", "Jogar")]
+	public void SwitchingWritesThatLanguage(int language, string options, string play){
 		PlayerPrefs.SetInt ("GLC", 0);
 		Call ("Start");
 		Call ("Update");
@@ -44,6 +45,7 @@ public class LanguageLoaderTests
 		Call ("Update");
 
 		Assert.Equal (options, PlayerPrefs.GetString ("LANG3"));
+		Assert.Equal (play, PlayerPrefs.GetString ("LANG0"));
 		Assert.Equal ("0", PlayerPrefs.GetString ("Dialogterm11"));
 		Assert.Equal (language, PlayerPrefs.GetInt ("SelectedLanuuage"));
 		Assert.False (AppCount.LanguageChanged);
